@@ -114,7 +114,7 @@ namespace lorrevia.com.Bridge.Common
         private const string c_Menu_NotificationSettingTitle = "Menu_NotificationSettingTitle";
         private const string c_Menu_NotificationUCSBillingManagement = "Menu_NotificationUCSBillingManagement";
         private const string c_Menu_NotificationMeaageList = "Menu_NotificationMeaageList";
-        private const string c_Menu_NotificationPhoneIncidentList = "Menu_NotificationPhoneIncidentList ";
+        private const string c_Menu_NotificationPhoneIncidentList = "Menu_NotificationPhoneIncidentList";
         private const string c_Menu_CalendarTitle = "Menu_CalendarTitle";
         private const string c_Menu_BCDWebApplication = "Menu_BCDWebApplication";
         private const string c_Menu_KickerTitle = "Menu_KickerTitle";
@@ -654,9 +654,9 @@ namespace lorrevia.com.Bridge.Common
         public void Reload()
         {
             // The store object is replaced before loading, so doLoad reads from the newly opened
-            // store. The lazily built caches for LoginDisableOwnerCDs, LoginDisableOwnerIDs and
-            // the EndpointAllowPorts properties are not reset here. They keep whatever they built
-            // on first access.
+            // store. doLoad also resets the lazily built caches for LoginDisableOwnerCDs,
+            // LoginDisableOwnerIDs and the EndpointAllowPorts properties, so they are rebuilt
+            // from the reloaded values on their next read.
             m_INIStore = doINIStoreCreate();
             doLoad();
         }
@@ -809,7 +809,7 @@ namespace lorrevia.com.Bridge.Common
         public bool MatchLoginDisableOwnerID(string inOwnerID)
         {
             // Accessing LoginDisableOwnerIDs may first build LoginDisableOwnerCDs. Both lists are
-            // built from the raw parameters on first use.
+            // built from the raw parameters on first use after each load.
             return SearchMethod.BinarySearch_String(this.LoginDisableOwnerIDs, inOwnerID);
         }
         /// <summary>
@@ -853,8 +853,10 @@ namespace lorrevia.com.Bridge.Common
             this.LoginErrorBorderCount = m_INIStore[c_LoginErrorBorderCount].GetIntSingleValue(3);
             this.LoginErrorClearIntervalMinutes= m_INIStore[c_LoginErrorClearIntervalMinutes].GetIntSingleValue(30);
             // Only the raw parameter list is stored here. Validation and sorting are deferred to
-            // the first read of LoginDisableOwnerCDs.
+            // the next read of LoginDisableOwnerCDs, whose caches each load resets.
             this.m_LoginDisableOwnerCDs_BeforeSort = m_INIStore[c_LoginDisableOwnerCDs].Params;
+            this.m_LoginDisableOwnerCDs = null;
+            this.m_LoginDisableOwnerIDs = null;
             // The login two-factor window defaults to High 90 and Low 120 seconds. The Enter
             // window below defaults to High 60 and Low 90 seconds.
             this.Login_TFA_RangeHigh_Seconds = m_INIStore[c_Login_TFA_RangeHigh_Seconds].GetIntSingleValue(90);
@@ -2179,13 +2181,15 @@ namespace lorrevia.com.Bridge.Common
             this.MailOnDemand_Notification_Maximumum = m_INIStore[c_MailOnDemand_Notification_Maximumum].GetIntSingleValue(30);
             this.Use_UCSWebPublish_Statistics = m_INIStore[c_Use_UCSWebPublish_Statistics].GetBoolSingleValue(true);
             // Port entries are kept as raw strings, each array item being one entry, and are
-            // handed unchanged to CheckServerPort when the matching property is first read.
+            // handed unchanged to CheckServerPort when the matching property is next read.
             m_EndpointAllowPorts_Http_Internet_AllowLocal_Strings = m_INIStore[c_EndpointAllowPorts_Http_Internet_AllowLocal].GetStrings(new string[] { "80", "443", "1024,49151" });
             m_EndpointAllowPorts_Http_Internet_NotAllowLocal_Strings = m_INIStore[c_EndpointAllowPorts_Http_Internet_NotAllowLocal].GetStrings(new string[] { "80", "443" });
             m_EndpointAllowPorts_Http_Intranet_Strings = m_INIStore[c_EndpointAllowPorts_Http_Intranet].GetStrings(new string[] { "80", "443", "1024,49151" });
             m_EndpointAllowPorts_Tcp_Internet_AllowLocal_Strings = m_INIStore[c_EndpointAllowPorts_Tcp_Internet_AllowLocal].GetStrings(new string[] { "1,49151" });
             m_EndpointAllowPorts_Tcp_Internet_NotAllowLocal_Strings = m_INIStore[c_EndpointAllowPorts_Tcp_Internet_NotAllowLocal].GetStrings(new string[] { "1,1023" });
             m_EndpointAllowPorts_Tcp_Intranet_Strings = m_INIStore[c_EndpointAllowPorts_Tcp_Intranet].GetStrings(new string[] { "1,49151" });
+            m_EndpointAllowPorts_Http_Internet_AllowLocal = m_EndpointAllowPorts_Http_Internet_NotAllowLocal = m_EndpointAllowPorts_Http_Intranet = null;
+            m_EndpointAllowPorts_Tcp_Internet_AllowLocal = m_EndpointAllowPorts_Tcp_Internet_NotAllowLocal = m_EndpointAllowPorts_Tcp_Intranet = null;
             this.RegularExpressionCheckTimeoutMilliSeconds = m_INIStore[c_RegularExpressionCheckTimeoutMilliSeconds].GetIntSingleValue(5000);
             this.Billing_ViewMonthCount_UCS = m_INIStore[c_Billing_ViewMonthCount_UCS].GetIntSingleValue(12);
             this.Billing_ViewMonthCount_BCL = m_INIStore[c_Billing_ViewMonthCount_BCL].GetIntSingleValue(12);

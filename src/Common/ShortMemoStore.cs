@@ -2,7 +2,6 @@ using System;
 using System.Web;
 
 using lorrevia.com.Bridge.Common;
-using lorrevia.com.Bridge.Log;
 
 namespace lorrevia.com.Bridge.Common
 {
