@@ -97,16 +97,7 @@ namespace lorrevia.com.Library.Common
         /// </summary>
         public INIRecord this[string inKeyword]
         {
-            get
-            {
-                INIRecord l_Record = m_Records.Find(r => r.Keyword == inKeyword);
-                if (l_Record == null)
-                {
-                    l_Record = new INIRecord(inKeyword);
-                    m_Records.Add(l_Record);
-                }
-                return l_Record;
-            }
+            get { return doGetRecord(m_Records, inKeyword); }
         }
 
         /// <summary>
@@ -180,6 +171,17 @@ namespace lorrevia.com.Library.Common
             return Path.Combine(BRGEnvironments.AppDataPath, "INIStore", inOwnerID, inStoreName + ".ini");
         }
 
+        private static INIRecord doGetRecord(List<INIRecord> inRecords, string inKeyword)
+        {
+            INIRecord l_Record = inRecords.Find(r => r.Keyword == inKeyword);
+            if (l_Record == null)
+            {
+                l_Record = new INIRecord(inKeyword);
+                inRecords.Add(l_Record);
+            }
+            return l_Record;
+        }
+
         private static List<INIRecord> doRead(string inFilePath)
         {
             List<INIRecord> l_Records = new List<INIRecord>();
@@ -191,14 +193,7 @@ namespace lorrevia.com.Library.Common
                 {
                     continue;
                 }
-                string l_Keyword = l_Line.Substring(0, l_Index);
-                INIRecord l_Record = l_Records.Find(r => r.Keyword == l_Keyword);
-                if (l_Record == null)
-                {
-                    l_Record = new INIRecord(l_Keyword);
-                    l_Records.Add(l_Record);
-                }
-                l_Record.m_Params.Add(l_Line.Substring(l_Index + 1));
+                doGetRecord(l_Records, l_Line.Substring(0, l_Index)).m_Params.Add(l_Line.Substring(l_Index + 1));
             }
             return l_Records;
         }
