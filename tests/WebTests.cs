@@ -17,7 +17,7 @@ namespace lorrevia.com.Bridge.Tests
         public void PageInfo_GetHyperLink_FillsTextAndCarriesArguments()
         {
             string l_Response = SiteHost.Site.Get("Link.aspx", "a=1&b=2");
-            Assert.EndsWith("\nOwner %OwnerCD%|<a ID=\"x\" href=\"Default.aspx?a=1&b=2\">Owner &lt;me&gt;</a>", l_Response);
+            Assert.EndsWith("\nOwner %OwnerCD%|<a class=\"x\" href=\"Default.aspx?a=1&b=2\">Owner &lt;me&gt;</a>", l_Response);
         }
 
         [Fact]

@@ -112,10 +112,10 @@ namespace lorrevia.com.Bridge.Common
             // An empty class ID writes no attribute, leaving a double space in the tag; a null
             // class ID throws here.
             if (m_ClassID.Length != 0) {
-                idString = "ID=\"" + m_ClassID + "\"";
+                idString = "class=\"" + m_ClassID + "\"";
             }
 
-            // Only the display text is encoded; the URL and ID go into the tag as given.
+            // Only the display text is encoded; the URL and class go into the tag as given.
             return String.Format("<a {2} href=\"{0}\">{1}</a>", this.GetURL(inPage), WebFormBase.String2WebString(anchorString), idString);
         }
 
