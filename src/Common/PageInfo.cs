@@ -108,15 +108,15 @@ namespace lorrevia.com.Bridge.Common
                 anchorString = anchorString.Replace(key, inDictionary[key]);
             }
 
-            String idString = String.Empty ;
+            String classString = String.Empty ;
             // An empty class ID writes no attribute, leaving a double space in the tag; a null
             // class ID throws here.
             if (m_ClassID.Length != 0) {
-                idString = "class=\"" + m_ClassID + "\"";
+                classString = "class=\"" + m_ClassID + "\"";
             }
 
             // Only the display text is encoded; the URL and class go into the tag as given.
-            return String.Format("<a {2} href=\"{0}\">{1}</a>", this.GetURL(inPage), WebFormBase.String2WebString(anchorString), idString);
+            return String.Format("<a {2} href=\"{0}\">{1}</a>", this.GetURL(inPage), WebFormBase.String2WebString(anchorString), classString);
         }
 
         internal string GetURL(WebFormBase inPage)
