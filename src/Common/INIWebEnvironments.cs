@@ -1930,7 +1930,7 @@ namespace lorrevia.com.Bridge.Common
         {
             get
             {
-                // There is no lock here. As the existing note says, two threads may each build a
+                // There is no lock here. As the note below says, two threads may each build a
                 // CheckServerPort, and the later assignment wins. Both are built from the same
                 // strings.
                 if (m_EndpointAllowPorts_Http_Internet_AllowLocal == null)
